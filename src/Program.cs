@@ -120,15 +120,14 @@ namespace BriroBex
                 objResult = proxy.logout(envKey);
 
                 string mipath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                // CodeBase is a URI. GetDirectoryName leaves a "file:\" prefix, which is removed
-                // here so the marker file is written next to the executable.
-                mipath = mipath.Replace(@"file:\", "");
+                // CodeBase is a URI. GetDirectoryName leaves a "file:\" prefix on Windows and a
+                // "file:" one under Mono, which are removed here so the marker file is written next
+                // to the executable.
+                mipath = mipath.Replace(@"file:\", "").Replace("file:", "");
                 mipath = string.Format(@"{0}\norviro.z", mipath);
                 
                 TextWriter tw = new StreamWriter(mipath);
-                // The "hh" format gives a 12-hour clock with no AM/PM marker, unlike the HH used
-                // in the console output.
-                tw.WriteLine("Norviro finalizado: {0:dd/MM/yyyy hh:mm:ss}", DateTime.Now);
+                tw.WriteLine("Norviro finalizado: {0:dd/MM/yyyy HH:mm:ss}", DateTime.Now);
                 tw.Close();
 
                 if(lOpcionVerbose) Console.WriteLine("{0:dd/MM/yyyy HH:mm:ss} - Programa finalizado correctamente", DateTime.Now);
