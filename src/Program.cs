@@ -32,9 +32,12 @@ namespace BriroBex
             {
                 sUsuario = args[0];
                 sPassword = args[1];
-                // If the third argument is not an integer, TryParse sets area to 0, not to the
-                // initial 1.
-                int.TryParse(args[2], out area);
+                // If the third argument is not an integer, the job only prints a message.
+                if (!int.TryParse(args[2], out area))
+                {
+                    Console.WriteLine("Número de área no válido");
+                    return;
+                }
 
                 if (args.Count() > 3) lOpcionVerbose = args[3].Equals("v", StringComparison.OrdinalIgnoreCase); 
 
@@ -47,77 +50,86 @@ namespace BriroBex
                 // and on logout.
                 string  envKey = objResult.valor.ToString();
 
-                using(NorviroContexto con = new NorviroContexto("Eltario1Connection"))
+                try
                 {
-                    ResultObtenerListaSectores lResultSectores = proxy.obtenerListaSectores(envKey, area);
-                    // A null sector list is the only sign of a failed sign-in or connection that
-                    // is checked. The job still signs out and writes the marker file afterwards.
-                    if (lResultSectores.regBDSector != null)
+                    using(NorviroContexto con = new NorviroContexto("Eltario1Connection"))
                     {
-                        foreach(var reg in lResultSectores.regBDSector)
+                        ResultObtenerListaSectores lResultSectores = proxy.obtenerListaSectores(envKey, area);
+                        // A null sector list is the only sign of a failed sign-in or connection that
+                        // is checked. The job then signs out and stops without writing the marker
+                        // file.
+                        if (lResultSectores.regBDSector != null)
                         {
-                // Obtener los cabezales del sector
-                            ResultObtenerListaCabezales lResultCabezales = proxy.obtenerListaCabezales(envKey, reg.idSector);
-                            if (lResultCabezales.regBDCabezal != null)
+                            foreach(var reg in lResultSectores.regBDSector)
                             {
-                                foreach(var regCab in lResultCabezales.regBDCabezal)
+                    // Obtener los cabezales del sector
+                                ResultObtenerListaCabezales lResultCabezales = proxy.obtenerListaCabezales(envKey, reg.idSector);
+                                if (lResultCabezales.regBDCabezal != null)
                                 {
-                // Obtener lista de contadores del cabezal
-                                    ResultObtenerListaContadores lResultContadores = proxy.obtenerListaContadores(envKey, reg.idSector, regCab.idCabezal);
-                                    if (lResultContadores.regBDContador != null)
+                                    foreach(var regCab in lResultCabezales.regBDCabezal)
                                     {
-                                        foreach(var regCont in lResultContadores.regBDContador)
+                    // Obtener lista de contadores del cabezal
+                                        ResultObtenerListaContadores lResultContadores = proxy.obtenerListaContadores(envKey, reg.idSector, regCab.idCabezal);
+                                        if (lResultContadores.regBDContador != null)
                                         {
-                                            Lectura regLectura = new Lectura();
-                                            regLectura.Area = area;
-                                            regLectura.Sector = reg.nombre;
-                                            regLectura.Cabezal = regCab.nombre;
-                                            // nombre is the meter code. It is also sent as Codigo
-                                            // to both reading calls.
-                                            regLectura.Contador = regCont.nombre.ToString();
+                                            foreach(var regCont in lResultContadores.regBDContador)
+                                            {
+                                                Lectura regLectura = new Lectura();
+                                                regLectura.Area = area;
+                                                regLectura.Sector = reg.nombre;
+                                                regLectura.Cabezal = regCab.nombre;
+                                                // nombre is the meter code. It is also sent as Codigo
+                                                // to both reading calls.
+                                                regLectura.Contador = regCont.nombre.ToString();
 
-                                            objResult=proxy.ObtenerValorContadorDeBD(envKey, regCont.nombre.ToString());
-                                            regLectura.LecturaBd = objResult.valor;
+                                                objResult=proxy.ObtenerValorContadorDeBD(envKey, regCont.nombre.ToString());
+                                                regLectura.LecturaBd = objResult.valor;
 
-                                            objResult = proxy.ObtenerValorContadorDeEquipo(envKey, regCont.nombre.ToString());
-                                            regLectura.LecturaEquipo = objResult.valor;
+                                                objResult = proxy.ObtenerValorContadorDeEquipo(envKey, regCont.nombre.ToString());
+                                                regLectura.LecturaEquipo = objResult.valor;
 
-                                            regLectura.FechaHora = DateTime.Now;
+                                                regLectura.FechaHora = DateTime.Now;
 
-                                            // The code must have at least 5 characters, otherwise
-                                            // the Substring calls throw. The sector and head parts
-                                            // also need at least 3 characters.
-                                            int tamCadena = regLectura.Contador.Length;
+                                                // The code must have at least 5 characters, otherwise
+                                                // the Substring calls throw. The sector and head parts
+                                                // also need at least 3 characters.
+                                                int tamCadena = regLectura.Contador.Length;
 
-                                            // Sector and head are overwritten with parts of the
-                                            // code, replacing the names read from the service.
-                                            // Example: for "1021234501" (length 10), Sector="1",
-                                            // Cabezal="02", Hidrante=code[5..8]="345",
-                                            // Valvula="01".
-                                            regLectura.Sector = regLectura.Contador.Substring(0, 1);
-                                            regLectura.Cabezal = regLectura.Contador.Substring(1, 2);
-                                            regLectura.Hidrante = regLectura.Contador.Substring(tamCadena-5, 3);
-                                            regLectura.Valvula = regLectura.Contador.Substring(tamCadena-2, 2);
+                                                // Sector and head are overwritten with parts of the
+                                                // code, replacing the names read from the service.
+                                                // Example: for "1021234501" (length 10), Sector="1",
+                                                // Cabezal="02", Hidrante=code[5..8]="345",
+                                                // Valvula="01".
+                                                regLectura.Sector = regLectura.Contador.Substring(0, 1);
+                                                regLectura.Cabezal = regLectura.Contador.Substring(1, 2);
+                                                regLectura.Hidrante = regLectura.Contador.Substring(tamCadena-5, 3);
+                                                regLectura.Valvula = regLectura.Contador.Substring(tamCadena-2, 2);
 
-                                            con.Add(regLectura);
-                                            // Saving after each meter keeps the readings already
-                                            // stored if a later service call throws.
-                                            con.SaveChanges();
+                                                con.Add(regLectura);
+                                                // Saving after each meter keeps the readings already
+                                                // stored if a later service call throws.
+                                                con.SaveChanges();
 
-                                            if(lOpcionVerbose) Console.WriteLine("{0:dd/MM/yyyy HH:mm:ss} Contador:{1} DB:{2} EQ:{3}", DateTime.Now, regLectura.Contador, regLectura.LecturaBd, regLectura.LecturaEquipo);
+                                                if(lOpcionVerbose) Console.WriteLine("{0:dd/MM/yyyy HH:mm:ss} Contador:{1} DB:{2} EQ:{3}", DateTime.Now, regLectura.Contador, regLectura.LecturaBd, regLectura.LecturaEquipo);
+                                            }
                                         }
                                     }
                                 }
                             }
                         }
-                    }
-                    else
-                    {
-                        Console.WriteLine("No se ha podido obtener la lista de sectores. Verifique usuario, contraseña y datos de conexión");
+                        else
+                        {
+                            Console.WriteLine("No se ha podido obtener la lista de sectores. Verifique usuario, contraseña y datos de conexión");
+                            return;
+                        }
                     }
                 }
-
-                objResult = proxy.logout(envKey);
+                finally
+                {
+                    // Sign out and close the client also when a service call or a save throws.
+                    objResult = proxy.logout(envKey);
+                    proxy.Close();
+                }
 
                 string mipath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
                 // CodeBase is a URI. GetDirectoryName leaves a "file:\" prefix on Windows and a

@@ -85,11 +85,11 @@ namespace BriroBex.Tests
         }
 
         [Fact]
-        public void ConContrasenaErroneaAvisaYEscribeElMarcador()
+        public void ConContrasenaErroneaAvisaYNoEscribeElMarcador()
         {
             Assert.Contains("No se ha podido obtener la lista de sectores", Ejecutar("operador", "mala", "1"));
             Assert.Empty(Lecturas());
-            Assert.True(File.Exists(Marcador));
+            Assert.False(File.Exists(Marcador));
         }
     }
 }
