@@ -80,12 +80,12 @@ namespace BriroBex
                                                 regLectura.Cabezal = regCab.nombre;
                                                 // nombre is the meter code. It is also sent as Codigo
                                                 // to both reading calls.
-                                                regLectura.Contador = regCont.nombre.ToString();
+                                                regLectura.Contador = regCont.nombre;
 
-                                                objResult=proxy.ObtenerValorContadorDeBD(envKey, regCont.nombre.ToString());
+                                                objResult=proxy.ObtenerValorContadorDeBD(envKey, regCont.nombre);
                                                 regLectura.LecturaBd = objResult.valor;
 
-                                                objResult = proxy.ObtenerValorContadorDeEquipo(envKey, regCont.nombre.ToString());
+                                                objResult = proxy.ObtenerValorContadorDeEquipo(envKey, regCont.nombre);
                                                 regLectura.LecturaEquipo = objResult.valor;
 
                                                 regLectura.FechaHora = DateTime.Now;
@@ -127,7 +127,7 @@ namespace BriroBex
                 finally
                 {
                     // Sign out and close the client also when a service call or a save throws.
-                    objResult = proxy.logout(envKey);
+                    proxy.logout(envKey);
                     proxy.Close();
                 }
 
